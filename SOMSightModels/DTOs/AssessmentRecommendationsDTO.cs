@@ -1,0 +1,9 @@
+namespace SOMSightModels.DTOs
+{
+    /// <summary>
+    /// The scored recommendations of an assessment.
+    /// </summary>
+    public class AssessmentRecommendationsDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels.DTOs
+{
+    /// <summary>
+    /// The translation file model of a language.
+    /// </summary>
+    public class TranslatorFileModelDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// Industry insights as the admin pages show them.
+    /// </summary>
+    public class IndustryInsightsAdminDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// An activity record.
+    /// </summary>
+    public class NS_TblActivity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// An assessment question.
+    /// </summary>
+    public class NS_TblAssessmentQuestion
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A user's assessment summary, in the temp tables.
+    /// </summary>
+    public class NS_TblAssessmentSummaryTemp
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// An assessment type.
+    /// </summary>
+    public class NS_TblAssessmentType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A campaign of a tenant.
+    /// </summary>
+    public class NS_TblCampaign
+    {
+    }
+}

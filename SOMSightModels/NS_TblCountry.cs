@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A country.
+    /// </summary>
+    public class NS_TblCountry
+    {
+    }
+}

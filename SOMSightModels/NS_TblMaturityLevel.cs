@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A maturity level.
+    /// </summary>
+    public class NS_TblMaturityLevel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A problem record.
+    /// </summary>
+    public class NS_TblProblem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A process record.
+    /// </summary>
+    public class NS_TblProcess
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A promotional code.
+    /// </summary>
+    public class NS_TblPromoCodes
+    {
+    }
+}

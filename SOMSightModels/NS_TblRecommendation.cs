@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// An assessment recommendation.
+    /// </summary>
+    public class NS_TblRecommendation
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// An offered module.
+    /// </summary>
+    public class NS_TblSOMSightOfferedModule
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A plan.
+    /// </summary>
+    public class NS_TblSOMSightPlan
+    {
+    }
+}

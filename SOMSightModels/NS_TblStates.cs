@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A state.
+    /// </summary>
+    public class NS_TblStates
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A support ticket.
+    /// </summary>
+    public class NS_TblSupportTickets
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A translation classification.
+    /// </summary>
+    public class NS_TblTranslationClassification
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A plan a user has taken.
+    /// </summary>
+    public class NS_TblUserPlan
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// An industry.
+    /// </summary>
+    public class NS_tblIndustry
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A module.
+    /// </summary>
+    public class NS_tblModule
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A default submodule of a module.
+    /// </summary>
+    public class NS_tblModuleDefaultSubModule
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// The order of a module.
+    /// </summary>
+    public class NS_tblModuleOrder
+    {
+    }
+}

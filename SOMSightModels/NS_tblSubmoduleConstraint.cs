@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A constraint on a submodule.
+    /// </summary>
+    public class NS_tblSubmoduleConstraint
+    {
+    }
+}

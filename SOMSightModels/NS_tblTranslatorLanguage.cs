@@ -1,0 +1,9 @@
+namespace SOMSightModels
+{
+    /// <summary>
+    /// A translator language.
+    /// </summary>
+    public class NS_tblTranslatorLanguage
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels.PromoCodes
+{
+    /// <summary>
+    /// The request to generate promotional codes.
+    /// </summary>
+    public class PromoCodesDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels.Region
+{
+    /// <summary>
+    /// A region.
+    /// </summary>
+    public class NS_TblRegion
+    {
+    }
+}

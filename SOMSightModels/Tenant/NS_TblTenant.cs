@@ -1,0 +1,9 @@
+namespace SOMSightModels.Tenant
+{
+    /// <summary>
+    /// A tenant.
+    /// </summary>
+    public class NS_TblTenant
+    {
+    }
+}

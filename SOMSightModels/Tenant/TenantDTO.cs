@@ -1,0 +1,9 @@
+namespace SOMSightModels.Tenant
+{
+    /// <summary>
+    /// A tenant as passed between layers.
+    /// </summary>
+    public class TenantDTO
+    {
+    }
+}

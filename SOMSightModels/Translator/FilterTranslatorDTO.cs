@@ -1,0 +1,9 @@
+namespace SOMSightModels.Translator
+{
+    /// <summary>
+    /// The filter for translation record listings.
+    /// </summary>
+    public class FilterTranslatorDTO
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels.Users
+{
+    /// <summary>
+    /// A user in the company assessment grid.
+    /// </summary>
+    public class CompanyUserDTO
+    {
+    }
+}

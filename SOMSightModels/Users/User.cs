@@ -1,0 +1,9 @@
+namespace SOMSightModels.Users
+{
+    /// <summary>
+    /// A user.
+    /// </summary>
+    public class User
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace SOMSightModels.Users
+{
+    /// <summary>
+    /// A user as passed between layers.
+    /// </summary>
+    public class UserDTO
+    {
+    }
+}
